@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+namespace SolsaFen_MBLink
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // This must run before any window is created.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MBLink());
+        }
+    }
+}
