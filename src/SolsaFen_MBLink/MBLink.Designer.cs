@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-namespace DalneTro {
+namespace SolsaFen_MBLink {
     public partial class MBLink : global::System.Windows.Forms.Form {
         
         private global::System.ComponentModel.IContainer components;
@@ -208,7 +208,7 @@ namespace DalneTro {
         
         private global::System.Windows.Forms.TextBox textBox4;
         
-        private global::System.Windows.Forms.Button button1;
+        private global::System.Windows.Forms.Button btBCTStart;
         
         private global::System.Windows.Forms.Label label35;
         
@@ -226,9 +226,9 @@ namespace DalneTro {
         
         private global::System.Windows.Forms.TextBox textBox8;
         
-        private global::System.Windows.Forms.Button button2;
+        private global::System.Windows.Forms.Button btBCTStop;
         
-        private global::System.Windows.Forms.Button button3;
+        private global::System.Windows.Forms.Button btBCTEnable;
         
         private global::System.Windows.Forms.NumericUpDown numericUpDown1;
         
@@ -236,7 +236,7 @@ namespace DalneTro {
         
         private global::System.Windows.Forms.Label label40;
         
-        private global::System.Windows.Forms.Button button4;
+        private global::System.Windows.Forms.Button btBCTDisable;
         
         private global::System.Windows.Forms.Label label32;
         
