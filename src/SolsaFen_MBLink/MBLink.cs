@@ -1034,5 +1034,198 @@ namespace SolsaFen_MBLink
       StartStopButtonDisable = false;
 
     }
+
+    private void GlobalErrorCode()
+    {
+      // The first two characters give the notice type, the whole code its description.
+      ESCPart1 = ErrorSuccessCode.Substring(0, 2);
+      ESCPart2 = ErrorSuccessCode.Substring(2, 3);
+      switch (ESCPart1)
+      {
+        case "00": ErrorSuccessType = ""; break;
+        case "01": ErrorSuccessType = "Success"; break;
+        case "02": ErrorSuccessType = "Error"; break;
+        case "03": ErrorSuccessType = "Notice"; break;
+      }
+      switch (ErrorSuccessCode)
+      {
+        case "00000": ErrorSuccessDescription = ""; break;
+        case "01001": ErrorSuccessDescription = "Port " + serialPort1.PortName + " opened"; break;
+        case "01002": ErrorSuccessDescription = "Port " + serialPort1.PortName + " closed"; break;
+        case "01003": ErrorSuccessDescription = "Device specs read"; break;
+        case "01004": ErrorSuccessDescription = "New comm settings accepted by the device"; break;
+        case "01005": ErrorSuccessDescription = "Serial number set"; break;
+        case "01006": ErrorSuccessDescription = "New parity accepted by the device"; break;
+        case "02001": ErrorSuccessDescription = "Port " + serialPort1.PortName + " could not be opened"; break;
+        case "02002": ErrorSuccessDescription = "Port " + serialPort1.PortName + " could not be closed"; break;
+        case "02003": ErrorSuccessDescription = "Port not open"; break;
+        case "02004": ErrorSuccessDescription = "No valid reply from the device"; break;
+        case "02008": ErrorSuccessDescription = "Fault while reading the reply"; break;
+        case "02009": ErrorSuccessDescription = "Communications failure during the monitor update"; break;
+        case "02021": ErrorSuccessDescription = "The port rejected that parity"; break;
+        case "03001": ErrorSuccessDescription = "Ports: " + string.Join(", ", SerialPort.GetPortNames()); break;
+        case "03002": ErrorSuccessDescription = "Request sent, waiting for the reply"; break;
+        case "03003": ErrorSuccessDescription = "Ready: choose a port and open it"; break;
+        case "03004": ErrorSuccessDescription = "MBLink: Modbus RTU link to the SolsaFen protocol converter"; break;
+        case "03005": ErrorSuccessDescription = "Monitor update complete"; break;
+        case "03006": ErrorSuccessDescription = "Monitor updating"; break;
+      }
+      tbNoticeCode.Text = ErrorSuccessCode;
+      tbNoticeType.Text = ErrorSuccessType;
+      tbNoticeDescription.Text = ErrorSuccessDescription;
+    }
+
+    private void DisableAllButtons()
+    {
+      ListCommPorts.Enabled = false;
+      BtOpenCommPort.Enabled = false;
+      BtCloseCommPort.Enabled = false;
+      btGetSpecs.Enabled = false;
+      BtSendNewComm.Enabled = false;
+      BtSendNewParity.Enabled = false;
+      btSetSerial.Enabled = false;
+      btUpdateOnce.Enabled = false;
+      btContUpdate.Enabled = false;
+      btResetCounters.Enabled = false;
+    }
+
+    private void EnableAllButtons()
+    {
+      ListCommPorts.Enabled = true;
+      BtOpenCommPort.Enabled = true;
+      BtCloseCommPort.Enabled = true;
+      btGetSpecs.Enabled = true;
+      BtSendNewComm.Enabled = true;
+      BtSendNewParity.Enabled = true;
+      btSetSerial.Enabled = true;
+      btUpdateOnce.Enabled = true;
+      btContUpdate.Enabled = true;
+      btResetCounters.Enabled = true;
+    }
+
+    private void ComputeCRC()
+    {
+      // CRC-16/MODBUS over PacketBuffer[0 .. CRCPacketLength-1]: start 0xFFFF, reflected
+      // polynomial 0xA001.
+      int CRC = 0xFFFF;
+      int CRCIndex = 0;
+      while (CRCIndex <= (CRCPacketLength - 1))
+      {
+        CRC = CRC ^ (PacketBuffer[CRCIndex] & 0xFF);
+        for (int Bit = 0; Bit < 8; Bit++)
+        {
+          if ((CRC & 0x1) == 0)
+          {
+            CRC = CRC >> 1;
+          }
+          else
+          {
+            CRC = (CRC >> 1) ^ 0xA001;
+          }
+        }
+        CRCIndex = CRCIndex + 1;
+      }
+      CRCLow = Convert.ToByte(CRC & 0xFF);
+      CRCHigh = Convert.ToByte(CRC >> 8);
+    }
+
+    private void EnableTimer()
+    {
+      TimeoutCounter = 3;
+      timer1.Enabled = true;
+      Int_Timer1Counter = 0;
+      TBx_RcdToChar.Text = "";
+      Int_RcdDataPointer = 0;
+    }
+
+    private string AddOneDecimalText(decimal Value)
+    {
+      return Value.ToString("0.0");
+    }
+
+    private bool ReplyIsValid(int ReplyLength, int Command)
+    {
+      // As Comms_Step02: the reply sits at ReceivedDataArray[1..N] and goes to PacketBuffer[0..]
+      // for the CRC; then its first three bytes must echo the request's.
+      if (Int_RcdDataPointer != ReplyLength)
+      {
+        return false;
+      }
+      ByteIndex = 1;
+      while (ByteIndex <= Int_RcdDataPointer - 2)
+      {
+        PacketBuffer[ByteIndex - 1] = ReceivedDataArray[ByteIndex];
+        ByteIndex = ByteIndex + 1;
+      }
+      CRCPacketLength = Int_RcdDataPointer - 2;
+      ComputeCRC();
+      if (CRCLow != ReceivedDataArray[Int_RcdDataPointer - 1] || CRCHigh != ReceivedDataArray[Int_RcdDataPointer])
+      {
+        return false;
+      }
+      return PacketBuffer[0] == udDeviceAdd.Value && PacketBuffer[1] == 99 && PacketBuffer[2] == Command;
+    }
+
+    private void TimerBtPressedGetSpecs()
+    {
+      BtPressedGetSpecs = false;
+      if (ReplyIsValid(19, 2))
+      {
+        tbSerialNumber.Text = PacketBuffer[3] + "-" + (PacketBuffer[4] + 256 * PacketBuffer[5]) + "-" + (PacketBuffer[6] + 256 * PacketBuffer[7] + 65536 * PacketBuffer[8]);
+        tbDeviceCode.Text = Convert.ToString(PacketBuffer[9]);
+        tbDeviceDescription.Text = DeviceDescription[Math.Max(0, Array.IndexOf(DeviceCode, tbDeviceCode.Text))];
+        tbFirmware.Text = PacketBuffer[10] + "." + PacketBuffer[11];
+        tbHardware.Text = PacketBuffer[12] + "." + PacketBuffer[13];
+        tbReleased.Text = PacketBuffer[14] + "/" + PacketBuffer[15] + "/" + (2000 + PacketBuffer[16]);
+        ErrorSuccessCode = "01003";
+      }
+      else
+      {
+        ErrorSuccessCode = "02004";
+      }
+      GlobalErrorCode();
+    }
+
+    private void TimerBtPressedSendNewComm()
+    {
+      BtPressedSendNewComm = false;
+      if (ReplyIsValid(7, 1))
+      {
+        ErrorSuccessCode = "01004";
+      }
+      else
+      {
+        ErrorSuccessCode = "02004";
+      }
+      GlobalErrorCode();
+    }
+
+    private void TimerBtPressedSendNewSerial()
+    {
+      BtPressedSendNewSerial = false;
+      if (ReplyIsValid(11, 100))
+      {
+        ErrorSuccessCode = "01005";
+      }
+      else
+      {
+        ErrorSuccessCode = "02004";
+      }
+      GlobalErrorCode();
+    }
+
+    private void TimerBtPressedSendNewParity()
+    {
+      BtPressedSendNewParity = false;
+      if (ReplyIsValid(10, 3))
+      {
+        ErrorSuccessCode = "01006";
+      }
+      else
+      {
+        ErrorSuccessCode = "02004";
+      }
+      GlobalErrorCode();
+    }
   }
 }
