@@ -468,6 +468,7 @@ namespace SolsaFen_MBLink
                 lbPS1BattDischarging.BackColor = Color.PaleGreen;
                 lbPS1BattDischarging.ForeColor = Color.Black;
             }
+            PS1_IBat = Convert.ToDecimal((PacketBuffer[31] * 256) + PacketBuffer[32]) / 10;
             if (PS1_IBat == 0)
             {
                 lbPS1BattDischarging.BackColor = Color.White;
@@ -556,8 +557,6 @@ namespace SolsaFen_MBLink
             // 500, which is shown as 50.0, and the largest word, 65535, gives 6553.5. Temp,
             // BatDetect and the counters are kept undivided.
             PS1_VOut = Convert.ToDecimal((PacketBuffer[29] * 256) + PacketBuffer[30]) / 10;
-
-            PS1_IBat = Convert.ToDecimal((PacketBuffer[31] * 256) + PacketBuffer[32]) / 10;
 
             PS1_IPSU = Convert.ToDecimal((PacketBuffer[33] * 256) + PacketBuffer[34]) / 10;
 
