@@ -128,7 +128,10 @@ namespace SolsaFen_MBLink
     {
       try//Catches failure to close port
       {
-        serialPort1.DiscardInBuffer();
+        if (serialPort1.IsOpen)
+        {
+          serialPort1.DiscardInBuffer();
+        }
         serialPort1.Close();
       }
       catch (Exception)
@@ -494,8 +497,9 @@ namespace SolsaFen_MBLink
       if (TransferStepCount == 2)
       {
 
-        // The plain data read is only sent when no battery charge test button is pending. A
-        // pending command takes its place for this cycle and clears its flag.
+        // The plain data read is only sent when no battery charge test button is pending. One
+        // pending command takes its place for this cycle and clears its flag; any other pending
+        // command keeps its flag and goes in a later cycle.
         if (!ButtonBCTStart && !ButtonBCTStop && !ButtonBCTEnable && !ButtonBCTDisable)
         {
           StringToSend[0] = Convert.ToByte(udMonitorAdd.Value);
@@ -520,7 +524,7 @@ namespace SolsaFen_MBLink
           StringToReceive[1] = 6;
           RcdStringLen = 8;
         }
-        if (ButtonBCTStop)
+        else if (ButtonBCTStop)
         {
           ButtonBCTStop = false;
           StringToSend[0] = Convert.ToByte(udMonitorAdd.Value);
@@ -531,7 +535,7 @@ namespace SolsaFen_MBLink
           StringToReceive[1] = 6;
           RcdStringLen = 8;
         }
-        if (ButtonBCTEnable)
+        else if (ButtonBCTEnable)
         {
           ButtonBCTEnable = false;
           StringToSend[0] = Convert.ToByte(udMonitorAdd.Value);
@@ -542,7 +546,7 @@ namespace SolsaFen_MBLink
           StringToReceive[1] = 6;
           RcdStringLen = 8;
         }
-        if (ButtonBCTDisable)
+        else if (ButtonBCTDisable)
         {
           ButtonBCTDisable = false;
           StringToSend[0] = Convert.ToByte(udMonitorAdd.Value);

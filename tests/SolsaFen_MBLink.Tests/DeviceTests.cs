@@ -210,6 +210,16 @@ namespace SolsaFen_MBLink.Tests
           Assert.Equal(Color.White, h.Back(Flags[Command ^ 1]));
           Assert.Equal(Command == 0 ? Color.PaleGreen : Color.White, h.Back("lbPS1BCT"));
         }
+        // Two commands pressed before one cycle are both sent, one cycle each.
+        h.Click("btBCTStart");
+        h.Click("btBCTEnable");
+        for (int Cycle = 0; Cycle < 3; Cycle++)
+        {
+          h.Click("btUpdateOnce");
+          h.Ticks();
+        }
+        Assert.Equal(Color.PaleGreen, h.Back("lbPS1BCTJStarted"));
+        Assert.Equal(Color.PaleGreen, h.Back("lbPS1BCTJEnabled"));
       }
     }
 
