@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Media;
 namespace SolsaFen_MBLink
 {
     public partial class MBLink : Form

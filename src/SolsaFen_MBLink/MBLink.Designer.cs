@@ -1,8 +1,3 @@
-using System.Threading;
-using System.ComponentModel;
-using System.Windows.Forms;
-using System.IO.Ports;
-
 namespace SolsaFen_MBLink {
     public partial class MBLink : global::System.Windows.Forms.Form {
         
