@@ -67,7 +67,7 @@ namespace SolsaFen_MBLink
       ErrorSuccessCode="00000";
       GlobalErrorCode();
       int ComNumber;
-      ComNumber = Convert.ToInt16(udComPort.Value);
+      ComNumber = Convert.ToInt32(udComPort.Value);
       // PortName cannot be changed while the port is open, so it is closed first. A number outside
       // 1 to 32 leaves the previous PortName in place.
       serialPort1.Close();
@@ -808,17 +808,13 @@ namespace SolsaFen_MBLink
       Month = Convert.ToUInt32(udPICSerialNoMd.Value);
       Period = Convert.ToUInt32(udPICSerialNoPr.Value);
 
-      byte[] SerYearByteArray = new byte[5];
-      byte[] SerMonthByteArray = new byte[5];
-      byte[] SerPeriodByteArray = new byte[5];
-
       // BitConverter returns 4 bytes in machine order, so on a little-endian machine index 0 is
       // the low byte. For example, Period 70000 (0x011170) gives L=0x70, M=0x11, H=0x01.
-      SerYearByteArray = BitConverter.GetBytes(Year);
+      byte[] SerYearByteArray = BitConverter.GetBytes(Year);
 
-      SerMonthByteArray = BitConverter.GetBytes(Month);
+      byte[] SerMonthByteArray = BitConverter.GetBytes(Month);
 
-      SerPeriodByteArray = BitConverter.GetBytes(Period);
+      byte[] SerPeriodByteArray = BitConverter.GetBytes(Period);
 
       // Only the low byte of Year is sent, so a year value above 255 keeps just its lowest 8 bits.
       // Month is sent as 2 bytes and Period as 3.
@@ -948,7 +944,7 @@ namespace SolsaFen_MBLink
               // last byte, not time since the request.
               Int_Timer1Counter = 0;
               Int_RcdDataPointer = Int_RcdDataPointer + 1;
-              Int_CharCode = Convert.ToByte(SerialBuffer[ByteIndex]);
+              Int_CharCode = SerialBuffer[ByteIndex];
               // The pointer is advanced before the store, so index 0 is never used and a reply
               // sits at indices 1 to Int_RcdDataPointer. With 119 slots, a reply longer than 118
               // bytes throws here and is handled by the catch below as code 02008.
